@@ -1,0 +1,6 @@
+namespace DG.Sms
+{
+    public class FengHuoSms : SmsOptions
+    {
+    }
+}
